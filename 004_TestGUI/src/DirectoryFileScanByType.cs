@@ -209,6 +209,11 @@ namespace TestGUI
                 return false;
             }
 
+            if (_searchOption == SearchOption.TopDirectoryOnly)
+            {
+                return true;
+            }
+
             // Iterate though each subdirectory in current directory
             try
             {

@@ -78,7 +78,27 @@ namespace zalrador.protect
         throw _notAllParametersSpecifiedException;
       }
 
-      return ProtectionStatus.Licenced;
+      if(!File.Exists(_keyPath + @"\" + _keyName))
+        return ProtectionStatus.ErrorFindingKey;
+
+      string keyText = ReadKeyFile();
+      if(keyText == null)
+        return ProtectionStatus.ErrorProcessingKey;
+
+      if(keyText.StartsWith("licence has been purchased,"))
+      {
+        string userID = keyText.Substring("licence has been purchased,".Length);
+        return BlackList.IsBlackListed(userID) ? ProtectionStatus.EMailBlackList : ProtectionStatus.Licenced;
+      }
+
+      if(RegistryExpiredMarker())
+        return ProtectionStatus.TrialExpired;
+
+      if(CheckAllowance(keyText))
+        return ProtectionStatus.TrialPeriodRunning;
+
+      MarkExpiredInReg();
+      return ProtectionStatus.TrialExpired;
 
     }
     
