@@ -18,7 +18,9 @@ public class ProtectTests : IDisposable
 
     public ProtectTests()
     {
-        _keyFile = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\" + _name;
+        string folder = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
+        Directory.CreateDirectory(folder);
+        _keyFile = folder + @"\" + _name;
     }
 
     public void Dispose()
