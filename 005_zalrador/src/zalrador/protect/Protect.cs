@@ -26,6 +26,9 @@ namespace zalrador.protect
 
     private static string _productCode = null;
 
+    // Starts the key file of a purchase; the buyer's user id follows it.
+    private const string PurchaseMarker = "licence has been purchased,";
+
     public enum ProtectionStatus
     {
       TrialPeriodRunning,
@@ -85,9 +88,9 @@ namespace zalrador.protect
       if(keyText == null)
         return ProtectionStatus.ErrorProcessingKey;
 
-      if(keyText.StartsWith("licence has been purchased,"))
+      if(keyText.StartsWith(PurchaseMarker))
       {
-        string userID = keyText.Substring("licence has been purchased,".Length);
+        string userID = keyText.Substring(PurchaseMarker.Length);
         return BlackList.IsBlackListed(userID) ? ProtectionStatus.EMailBlackList : ProtectionStatus.Licenced;
       }
 
@@ -214,7 +217,7 @@ namespace zalrador.protect
       if(File.Exists(_keyPath + @"\" + _keyName))
         File.Delete(_keyPath + @"\" + _keyName);
       
-      WriteToSeed("licence has been purchased," + userID);
+      WriteToSeed(PurchaseMarker + userID);
 
      
       putUserIDInRegistry(userID);
