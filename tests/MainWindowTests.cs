@@ -60,6 +60,23 @@ public class MainWindowTests : IDisposable
     }
 
     [Fact]
+    public void MainWindow_ScanOfABrokenFile_EndsWithAnErrorThatCountsIt()
+    {
+        _folder.Mp3("01 good.mp3", "Good");
+        File.WriteAllText(Path.Combine(_folder.Root, "02 broken.mp3"), "not music");
+        using (Form1 form = new Form1())
+        {
+            form.Show();
+            ToolStripItem status = ((StatusStrip)form.Controls["statusStrip"]).Items[0];
+            form.Controls["textBoxFolder"].Text = _folder.Root;
+            ((Button)form.Controls["buttonScan"]).PerformClick();
+            WaitFor(() => status.Text.StartsWith("1 files loaded"));
+            Assert.Equal("1 files loaded, 1 could not be loaded", status.Text);
+            Assert.NotNull(status.Image);
+        }
+    }
+
+    [Fact]
     public void UnhandledException_OpensTheFeedbackFormWithTheReport()
     {
         was.net.feedback.FeedbackForm shown = null;

@@ -67,6 +67,13 @@ namespace TestGUI
 
         private void buttonScan_Click(object sender, EventArgs e)
         {
+            StopOperations();
+            // Events the stopped workers queued before they ended still run first, on the old lists.
+            BeginInvoke((MethodInvoker)StartScan);
+        }
+
+        private void StartScan()
+        {
             _workingFiles.Clear();
             listBoxFiles.Items.Clear();
             ShowFile();
@@ -137,10 +144,13 @@ namespace TestGUI
             {
                 foreach (WorkingFileData file in _savedFiles)
                     file.IsModified = false;
-                _savedFiles.Clear();
-                // A failure stays in the status line.
+                string done = e.Mode == ETagFileIOOperation.LOAD_TAGS ? "loaded" : "saved";
                 if (_failures == 0)
                     SetStatus(e.Mode == ETagFileIOOperation.LOAD_TAGS ? _workingFiles.Count + " files loaded" : "Changes saved", EStatusType.INFORMATION);
+                else
+                    SetStatus((e.Mode == ETagFileIOOperation.LOAD_TAGS ? _workingFiles.Count : _savedFiles.Count) + " files " + done
+                        + ", " + _failures + " could not be " + done, EStatusType.ERROR);
+                _savedFiles.Clear();
                 if (listBoxFiles.SelectedIndex < 0 && listBoxFiles.Items.Count > 0)
                     listBoxFiles.SelectedIndex = 0;
                 else
