@@ -74,6 +74,8 @@ static class Examples
         protect.KeyName = "example.key";
         protect.Allowance = 30;
         protect.ProductCode = "ExampleProduct";
+        // A fresh Linux home may lack the folder that Windows always has.
+        System.IO.Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData));
         if (!System.IO.File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\example.key"))
             protect.MakeNewKeyFile();
         Console.WriteLine("Status: " + protect.CheckProtection());
