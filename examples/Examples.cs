@@ -75,8 +75,9 @@ static class Examples
         protect.Allowance = 30;
         protect.ProductCode = "ExampleProduct";
         // A fresh Linux home may lack the folder that Windows always has.
-        System.IO.Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData));
-        if (!System.IO.File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\example.key"))
+        string folder = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
+        System.IO.Directory.CreateDirectory(folder);
+        if (!System.IO.File.Exists(folder + @"\example.key"))
             protect.MakeNewKeyFile();
         Console.WriteLine("Status: " + protect.CheckProtection());
         Console.WriteLine("Days remaining: " + protect.GetDaysRemaining());
