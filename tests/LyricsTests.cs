@@ -25,7 +25,7 @@ public class LyricsServerFixture : IDisposable
 
 public class LyricsTests : IClassFixture<LyricsServerFixture>
 {
-    private static LyricsSearchCompleteEventArgs Request(Func<Lyrics, bool> request)
+    internal static LyricsSearchCompleteEventArgs Request(Func<Lyrics, bool> request)
     {
         Lyrics lyrics = new Lyrics();
         LyricsSearchCompleteEventArgs result = null;
@@ -60,5 +60,23 @@ public class LyricsTests : IClassFixture<LyricsServerFixture>
     public void UnknownSong_IsANegativeResult()
     {
         Assert.False(Request(lyrics => lyrics.RequestLyrics("Mara Quell", "No Such Song", 3)).SearchResultPositive);
+    }
+
+    [Fact]
+    public void AmpersandAndHashInArtistAndTitle_ReachTheServerWhole()
+    {
+        Assert.Equal(new[] { "Keys on a nail by the door" }, Request(lyrics => lyrics.RequestLyrics("Salt & Cedar", "Room #9")).Lyrics);
+    }
+}
+
+/// <summary>
+/// The tests run one at a time, so LyricsTests' stand-in is closed here and nothing answers on port 80.
+/// </summary>
+public class LyricsWithoutServerTests
+{
+    [Fact]
+    public void RefusedConnection_IsANegativeResult()
+    {
+        Assert.False(LyricsTests.Request(lyrics => lyrics.RequestLyrics("Mara Quell", "Paper Moons", 3)).SearchResultPositive);
     }
 }

@@ -14,6 +14,9 @@ namespace was.net.lyrics
     public class Lyrics
     {
 		private static string USER_ID="YOUR_LYRICSFLY_USER_ID";
+		// Milliseconds the server may take to start its reply, as long as the WebClient fetch
+		// after it waits by default.
+		private static int REPLY_TIMEOUT=100000;
         private Thread _workThread;
 		
 		public event LyricsSearchCompleteHandler OnLyricSearchComplete;
@@ -75,8 +78,9 @@ namespace was.net.lyrics
 				string title=((LyricRequestDetail)request).Title;
 				
 				//lyricsfly doesn't allow enocded white space?!
-				artist=artist.Replace(" ","%20");
-				title=title.Replace(" ","%20");
+				// Escaping gives %20 for a space, and keeps &, # and the like inside the value.
+				artist=Uri.EscapeDataString(artist);
+				title=Uri.EscapeDataString(title);
 
 				string hostname="http://api.lyricsfly.com/api/api.php?i="
 					+USER_ID
@@ -85,18 +89,23 @@ namespace was.net.lyrics
 					+"&t="
 					+title;
 				TcpClient tcpc = new TcpClient();
+				Stream s=null;
+				try
+				{
 				tcpc.Connect("lyricsfly.com", 80);
 				NetworkStream ns = tcpc.GetStream();
 				String sRequest = "GET " + hostname+ " HTTP/1.0\r\n\r\n";
 				Byte[] bSendData = Encoding.ASCII.GetBytes(sRequest);
 				ns.Write(bSendData,0,bSendData.Length);
 
-				Stream s = tcpc.GetStream();
+				s = tcpc.GetStream();
 
-				// Busy-waits in 100 ms steps with no timeout, so a silent server keeps this thread
-				// here.
+				// Busy-waits in 100 ms steps; a server silent for REPLY_TIMEOUT ends in a negative
+				// result.
+				int waited=0;
 				while (! ns.DataAvailable){
 
+					if((waited+=100)>REPLY_TIMEOUT) throw new TimeoutException();
 					Thread.Sleep(100);
 
 				}
@@ -136,8 +145,17 @@ namespace was.net.lyrics
 									+"&t="
 									+title);
 				}
+				client.Dispose();
+				}
+				catch(Exception ee)
+				{
+					// A failed connection or fetch leaves no reply stream, a negative result.
+					System.Console.WriteLine(ee.ToString());
+					tcpc.Close();
+					s=null;
+				}
 
-				// With no subscriber, the reply stream is opened but never read or closed.
+				// With no subscriber, the reply stream is closed unread.
 				if(OnLyricSearchComplete!=null)
 				{
 					LyricsSearchCompleteEventArgs oResult= new LyricsSearchCompleteEventArgs();
@@ -201,15 +219,18 @@ namespace was.net.lyrics
 
 					}
 					
-					// Closed even when parsing failed, after the event-less branch is skipped
-					// entirely.
-					s.Close();
+					// Closed even when parsing failed.
+					if(s!=null) s.Close();
 					//Reqest for free account limit 1/second //
 					Thread.Sleep(1100);
 
 					// Raised on the worker thread, so handlers must marshal to their own thread if
 					// needed.
 					OnLyricSearchComplete(this, oResult);
+				}
+				else if(s!=null)
+				{
+					s.Close();
 				}
 			}
 		}
