@@ -123,6 +123,7 @@ public class TagWorkerTests : IDisposable
         worker.OnFileTagsStartOperation += (sender, e) => { started.Set(); proceed.WaitOne(); };
         worker.OnFileTagsOperationComplete += (sender, e) => completed++;
         worker.OnAllOperationsComplete += (sender, e) => allCompleted = true;
+        worker.CancelOperation(100);
         worker.LoadTags(new[] { song, song, song });
         Assert.True(started.WaitOne(30000));
         worker.CancelOperation(100);
@@ -139,6 +140,7 @@ public class TagWorkerTests : IDisposable
         Assert.Equal("Classical", StandardGenres.GetGenreFromIndex("(6)"));
         Assert.Equal("Rock", StandardGenres.GetGenreFromIndex(" ( 24 ) "));
         Assert.Equal("(30)", StandardGenres.GetGenreFromIndex("(30)"));
+        Assert.Equal("(-1)", StandardGenres.GetGenreFromIndex("(-1)"));
         Assert.Equal("Synthwave", StandardGenres.GetGenreFromIndex("Synthwave"));
         Assert.Equal(29, StandardGenres.GetGenreIndexFromIndexString("(29)"));
         Assert.Equal(-1, StandardGenres.GetGenreIndexFromIndexString("(30)"));

@@ -82,6 +82,11 @@ namespace TestGUI
                 return false;
             }
 
+            // A scan still running is cancelled and waited for first, so two threads never fill the
+            // same list; from its own complete event the old scan is done with the list already.
+            if (_workerThread != Thread.CurrentThread)
+                CancelOperation(0);
+
             // Create file list
             _files = new List<string>();
 

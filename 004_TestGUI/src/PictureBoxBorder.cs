@@ -99,6 +99,7 @@ namespace TestGUI
                 Pen pen = new Pen(Color.FromArgb(130, Color.Yellow), (float)this._width);
                 graphics.DrawRectangle
                     (pen, new Rectangle(0, 0, this.Width, this.Height));
+                pen.Dispose();
             }
         }
 

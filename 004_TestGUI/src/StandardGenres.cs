@@ -76,9 +76,9 @@ namespace TestGUI
             tmp = tmp.Trim();
             int result = 0;
             if (Int32.TryParse(tmp, out result))
-                if (result < _standardGenres.Length)
+                if (result >= 0 && result < _standardGenres.Length)
                     return _standardGenres[result];
-            // Text that is not a number, or a number past the end of the list, comes back
+            // Text that is not a number, or a number outside the list, comes back
             // unchanged, so plain genre names pass through.
             return genreindex;
             
@@ -94,9 +94,9 @@ namespace TestGUI
             tmp = tmp.Trim();
             int result = 0;
             if (Int32.TryParse(tmp, out result))
-                if (result < _standardGenres.Length)
+                if (result >= 0 && result < _standardGenres.Length)
                     return result;
-            // -1 means non-numeric text or a number past the end of the list.
+            // -1 means non-numeric text or a number outside the list.
             return -1;
         }
     /// <summary>

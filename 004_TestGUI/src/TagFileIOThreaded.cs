@@ -37,6 +37,9 @@ namespace TestGUI
             // Set before joining so the worker loop stops at its next check; the file in progress
             // still finishes and raises its complete event, and the all-complete event is skipped.
             _cancelOperation = true;
+            // Before the first batch there is no worker to wait for.
+            if (_threadedFileOperaion == null)
+                return;
             // Join only when the worker is running or blocked; a thread that has finished or never
             // started is left alone.
             if( _threadedFileOperaion.ThreadState == System.Threading.ThreadState.Running ||
@@ -65,6 +68,9 @@ namespace TestGUI
         {
             // Each call replaces the stored thread, so CancelOperation only reaches the batch
             // started last.
+            // Reset for each batch so a cancel of an earlier batch does not stop this one; reset
+            // here, not on the worker, so a cancel right after this call is kept.
+            _cancelOperation = false;
             _threadedFileOperaion = new Thread(new ParameterizedThreadStart(_loadTags));
             _threadedFileOperaion.Start(files);
         }
@@ -79,8 +85,6 @@ namespace TestGUI
             if (filesObject is String[])
             {
                 Queue<string> _files = new Queue<String>((String[])filesObject);
-                // Reset for each batch so a cancel of an earlier batch does not stop this one.
-                _cancelOperation = false;
                 _isWorking = true;
                 while (!_cancelOperation && _files.Count > 0)
                 {
@@ -137,6 +141,7 @@ namespace TestGUI
         /// </summary>
         public void CommitTagsToFile(Queue<WorkingFileData> fileData)
         {
+            _cancelOperation = false;
             _threadedFileOperaion = new Thread(new ParameterizedThreadStart(_commitTagsToFile));
             _threadedFileOperaion.Start(fileData);
         }
@@ -152,7 +157,6 @@ namespace TestGUI
                 // The caller's queue is drained in place; after a cancel it still holds the
                 // entries not yet saved.
                 Queue<WorkingFileData> Files = (Queue<WorkingFileData>)fileData;
-                _cancelOperation = false;
                 _isWorking = true;
                 while (!_cancelOperation && Files.Count > 0)
                 {
