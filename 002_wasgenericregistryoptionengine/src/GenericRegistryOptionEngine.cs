@@ -43,6 +43,8 @@ namespace was.genericregistryoptionengine
 				@"HKEY_CURRENT_USER\Software");
 			RegistryKey swkey = Registry.CurrentUser.OpenSubKey("Software",true);
 			ArrayList swkeyNames = new ArrayList(swkey.GetSubKeyNames());	
+			// Each key is opened from the one above it, which is closed once the child is open.
+			RegistryKey parentKey = swkey;
 			try
 			{
 				// Membership is tested against the listed names with exact, case-sensitive string
@@ -59,11 +61,12 @@ namespace was.genericregistryoptionengine
 			}
 			catch(Exception)
 			{
-				// On any failure the caller gets HKCU\Software itself, so later reads and writes
-				// land there instead of the product folder.
-				swkey = Registry.CurrentUser.OpenSubKey("Software",true);
-				return swkey;
+				// A failure reaches the caller, so nothing is read from or written to
+				// HKCU\Software itself instead of the product folder.
+				swkey.Close();
+				throw;
 			}
+			parentKey.Close();
 			_regPermission2 = new RegistryPermission(RegistryPermissionAccess.AllAccess,
 				@"HKEY_CURRENT_USER\Software\BraroMex");	
 			try
@@ -76,6 +79,7 @@ namespace was.genericregistryoptionengine
 				{
 					_productName = "Generic";
 				}
+				parentKey = swkey;
 				if (!swkeyNames.Contains(_productName))
 				{
 					// CreateSubKey opens the key if it already exists, so a name that differs only
@@ -89,9 +93,10 @@ namespace was.genericregistryoptionengine
 			}
 			catch(Exception)
 			{
-				swkey = Registry.CurrentUser.OpenSubKey("Software",true);
-				return swkey;
+				swkey.Close();
+				throw;
 			}
+			parentKey.Close();
 			return swkey;
 		}
 
@@ -103,7 +108,6 @@ namespace was.genericregistryoptionengine
 		/// <returns>registry value</returns>
 		public object readKeyValue (string keyname)
 		{
-			// The returned key is never closed here, unlike in setKeyValue.
 			RegistryKey welnovexkey = RegistryPreAmble();
 			string[] keyValueNames = welnovexkey.GetValueNames();
 			foreach (string value in keyValueNames)
@@ -112,9 +116,12 @@ namespace was.genericregistryoptionengine
 				// returns null.
 				if (value == keyname)
 				{
-					return welnovexkey.GetValue(keyname);
+					object keyValue = welnovexkey.GetValue(keyname);
+					welnovexkey.Close();
+					return keyValue;
 				}
 			}
+			welnovexkey.Close();
 			return null;			
 		}
 
