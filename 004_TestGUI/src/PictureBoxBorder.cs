@@ -96,7 +96,7 @@ namespace TestGUI
                 // Alpha 130 of 255 keeps the yellow partly see-through over the image. The pen is
                 // centred on the control's edge, so only about half its width shows: 15 of the
                 // default 30 pixels.
-                Pen pen = new Pen(Color.FromArgb(130, Color.Yellow), (float)this._width);
+                Pen pen = new Pen(Color.FromArgb(130, Color.Yellow), this._width);
                 graphics.DrawRectangle
                     (pen, new Rectangle(0, 0, this.Width, this.Height));
                 pen.Dispose();
