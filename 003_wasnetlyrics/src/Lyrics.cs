@@ -82,7 +82,7 @@ namespace was.net.lyrics
 				artist=Uri.EscapeDataString(artist);
 				title=Uri.EscapeDataString(title);
 
-				string hostname="http://api.lyricsfly.com/api/api.php?i="
+				string requestUrl="http://api.lyricsfly.com/api/api.php?i="
 					+USER_ID
 					+"&a="
 					+artist
@@ -94,7 +94,7 @@ namespace was.net.lyrics
 				{
 				tcpc.Connect("lyricsfly.com", 80);
 				NetworkStream ns = tcpc.GetStream();
-				String sRequest = "GET " + hostname+ " HTTP/1.0\r\n\r\n";
+				String sRequest = "GET " + requestUrl+ " HTTP/1.0\r\n\r\n";
 				Byte[] bSendData = Encoding.ASCII.GetBytes(sRequest);
 				ns.Write(bSendData,0,bSendData.Length);
 
@@ -188,15 +188,15 @@ namespace was.net.lyrics
                             }
                             else
                             {
-                                string s2 = result[0].InnerText;
+                                string text = result[0].InnerText;
                                 // Line breaks arrive as [br] markers, so each marker becomes one
                                 // entry in Lyrics.
-                                s2 = s2.Replace("[br]", "|");
-                                s2 = s2.Replace("&#169;", "©");
+                                text = text.Replace("[br]", "|");
+                                text = text.Replace("&#169;", "©");
                                 // Blank lines collapse, e.g. "a\n\nb" becomes "a\nb"; this runs
                                 // before the split on "|".
-                                s2 = s2.Replace("\n\n", "\n");
-                                oResult.Lyrics.AddRange(s2.Split('|'));
+                                text = text.Replace("\n\n", "\n");
+                                oResult.Lyrics.AddRange(text.Split('|'));
                             }
 
                             XmlNodeList checksum = songNode.GetElementsByTagName("cs");
