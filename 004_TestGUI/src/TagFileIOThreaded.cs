@@ -84,11 +84,11 @@ namespace TestGUI
             // Any other argument type is ignored and no event at all is raised.
             if (filesObject is String[])
             {
-                Queue<string> _files = new Queue<String>((String[])filesObject);
+                Queue<string> files = new Queue<String>((String[])filesObject);
                 _isWorking = true;
-                while (!_cancelOperation && _files.Count > 0)
+                while (!_cancelOperation && files.Count > 0)
                 {
-                    String fp = _files.Dequeue();
+                    String fp = files.Dequeue();
                     TagFileOperationCompleteEventArguments eventargs = new TagFileOperationCompleteEventArguments();
                     eventargs.FullPath = fp;
                     // A missing file raises no start event, only a complete event with
